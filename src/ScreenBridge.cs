@@ -1925,9 +1925,9 @@ namespace fbpprtbp_
 			try
 			{
 				Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage objMessageobj = ISManager.GetMessageObject();
+				IMessage IMsg = ISManager.GetMessageObject();
 
-				objMessageobj.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
+				IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
 			}
 			catch(Exception)
 			{   
